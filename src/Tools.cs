@@ -10,7 +10,7 @@ namespace AutofluidTools
     public class Tools
     {
         [LispFunction("autofluid_ruban")]
-        public static string GetRuban(ZwSoft.ZwCAD.DatabaseServices.ResultBuffer args)
+        public static string GetRuban(ResultBuffer args)
         {
             // Read outside the try, so a missing active document is not caught here.
             Editor ed = ZwSoft.ZwCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
