@@ -18,7 +18,7 @@ namespace AutofluidTools
             {
                 // Throws when no ribbon is loaded or no tab is active; the catch turns that into
                 // nil for the calling LISP code.
-                return (ZwSoft.Windows.ComponentManager.Ribbon.ActiveTab.Title);
+                return ComponentManager.Ribbon.ActiveTab.Title;
             }
             catch (System.Exception ex)
             {
